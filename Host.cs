@@ -19,7 +19,7 @@ public class Host
             script.gameObject = scripts;
             scripts.Add(script);
         }
-        foreach (MonoBehaviour script in scripts)
+        foreach (var script in scripts)
             Call(script, "OnTriggerEnter", new Collider());
         foreach (MonoBehaviour script in scripts)
             if (script.enabled)
